@@ -3,10 +3,10 @@ using System.Web;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml;
-using Norvano.VW.RT.State;
-using Norvano.VW.RT.Web.Core;
-using Norvano.VW.RT.Web.Controls;
-using Plf.Norvano.WebCallout.Interface;
+using Ramco.VW.RT.State;
+using Ramco.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Controls;
+using Plf.Ramco.WebCallout.Interface;
 
 namespace sdinvwinv_
 {
@@ -1807,11 +1807,11 @@ public bool PerformTask_Before_ExecuteService(string sControlID, string sEventNa
     /// The asynchronous PerformTask and ExecuteService hooks have no try block, record no message
     /// and always return true.
     /// </summary>
-    public bool BeginPerformTask_Start(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Dictionary<string, Object> htContextItems)
+    public bool BeginPerformTask_Start(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, Object> htContextItems)
     {
         return true;
     }
-    public bool BeginPerformTask_End(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Dictionary<string, Object> htContextItems)
+    public bool BeginPerformTask_End(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, Object> htContextItems)
     {
         return true;
     }
@@ -1823,11 +1823,11 @@ public bool PerformTask_Before_ExecuteService(string sControlID, string sEventNa
     {
         return true;
     }
-    public bool BeginPerformTask_After_Context(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+    public bool BeginPerformTask_After_Context(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
     {
         return true;
     }
-    public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+    public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
     {
         return true;
     }
@@ -1846,11 +1846,11 @@ public bool PerformTask_Before_ExecuteService(string sControlID, string sEventNa
     {
         return true;
     }
-    public bool BeginPerformTask_ErrHdlr(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Dictionary<string, Object> htContextItems, ref Exception ex)
+    public bool BeginPerformTask_ErrHdlr(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, Object> htContextItems, ref Exception ex)
     {
         return true;
     }
-    public bool BeginExecuteService_Start(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState)
+    public bool BeginExecuteService_Start(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState)
     {
            return true;
     }
@@ -1858,7 +1858,7 @@ public bool PerformTask_Before_ExecuteService(string sControlID, string sEventNa
     {
                return true;
     }
-    public bool BeginExecuteService_ErrHdlr(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Exception ex)
+    public bool BeginExecuteService_ErrHdlr(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Exception ex)
     {
         return true;
     }
@@ -1867,7 +1867,7 @@ public bool PerformTask_Before_ExecuteService(string sControlID, string sEventNa
     {
         return true;
     }
-    public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+    public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
     {
         return true;
     }

@@ -5,7 +5,6 @@ using System.Web;
 using System.Web.Services;
 using System.Xml;
 using Ramco.VW.RT.State;
-using Ramco.VW.RT.Web.Util.Res;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
 // Auto generated code for ILBO

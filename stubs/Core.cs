@@ -1,0 +1,56 @@
+// Stand-in for the screen runtime's core types: the screen contracts that the screen classes
+// implement, and the session manager with its message list. The runtime itself can't be had here.
+using System.Collections.Generic;
+
+namespace Ramco.VW.RT.Web.Core
+{
+    public interface IILBO
+    {
+    }
+
+    public interface IContext
+    {
+    }
+
+    public interface IScreenObjectLauncher
+    {
+    }
+
+    public interface IDataBroker
+    {
+    }
+
+    public interface IMessage
+    {
+        void AddMessage(string code, string text, string method, string extra, string level);
+    }
+
+    public interface ISessionManager
+    {
+        IMessage GetMessageObject();
+    }
+
+    /// <summary>
+    /// The runtime's session manager, stored in the ASP.NET session under "SessionManager".
+    /// </summary>
+    public class SessionManager : ISessionManager
+    {
+        public MessageList Messages { get; } = new MessageList();
+
+        public IMessage GetMessageObject()
+        {
+            return Messages;
+        }
+    }
+
+    /// <summary>
+    /// Keeps the five values of each AddMessage call, in the order the calls came.
+    /// </summary>
+    public class MessageList : List<string[]>, IMessage
+    {
+        public void AddMessage(string code, string text, string method, string extra, string level)
+        {
+            Add(new[] { code, text, method, extra, level });
+        }
+    }
+}
