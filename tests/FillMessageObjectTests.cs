@@ -1,8 +1,8 @@
 using System;
-using System.IO;
 using System.Web;
-using System.Web.SessionState;
+using Plf.Ramco.WebCallout.Interface;
 using Ramco.VW.RT.Web.Core;
+using sdinvwinv_.Example;
 using Xunit;
 
 namespace sdinvwinv_.Tests
@@ -16,16 +16,6 @@ namespace sdinvwinv_.Tests
             "sdinvwitmvcal", "sdinvwitmvpst", "sdinvwpyinfo", "sdinvwpysch",
         };
 
-        static object Create(string screen)
-        {
-            return Activator.CreateInstance(typeof(sdinvwexpmain).Assembly.GetType("sdinvwinv_." + screen, true));
-        }
-
-        static void Fill(object screen, string method, string code, string text)
-        {
-            screen.GetType().GetMethod("FillMessageObject").Invoke(screen, new object[] { method, code, text });
-        }
-
         public void Dispose()
         {
             HttpContext.Current = null;
@@ -34,15 +24,10 @@ namespace sdinvwinv_.Tests
         [Theory, MemberData(nameof(Screens))]
         public void RecordsTheMessageInTheSessionManagersList(string screen)
         {
-            var context = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(new StringWriter()));
-            var session = new HttpSessionStateContainer("id", new SessionStateItemCollection(), new HttpStaticObjectsCollection(),
-                20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false);
-            SessionStateUtility.AddHttpSessionStateToContext(context, session);
             var manager = new SessionManager();
-            context.Session["SessionManager"] = manager;
-            HttpContext.Current = context;
+            Program.OpenRequest(manager);
 
-            Fill(Create(screen), "m", "ILBO0001", "failed");
+            ((IIlboCallOut)Program.CreateScreen(screen)).FillMessageObject("m", "ILBO0001", "failed");
 
             var message = Assert.Single(manager.Messages);
             Assert.Equal(new[] { "ILBO0001", "failed", "m", "", "5" }, message);
@@ -51,7 +36,7 @@ namespace sdinvwinv_.Tests
         [Theory, MemberData(nameof(Screens))]
         public void RecordsNothingWithoutARequest(string screen)
         {
-            Fill(Create(screen), "m", "ILBO0001", "failed");
+            ((IIlboCallOut)Program.CreateScreen(screen)).FillMessageObject("m", "ILBO0001", "failed");
         }
     }
 }
