@@ -60,13 +60,7 @@ namespace sdinvwinv_
             }
             catch (Exception ex)
 			{
-				string[] arl_Arguments = new string[5];
-				arl_Arguments[0] = "ep_ui_prf : UpdateScreenData(sTabName = \"";
-				arl_Arguments[1] = sTabName;
-				arl_Arguments[2] = "\", nodeScreenInfo =\"";
-				arl_Arguments[3] = nodeScreenInfo.OuterXml;
-				arl_Arguments[4] = "\")";
-				this.FillMessageObject(string.Concat(arl_Arguments), "ILBO0010", ex.Message);
+				this.FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
         }
@@ -871,13 +865,7 @@ namespace sdinvwinv_
 		public void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems) {
 			try {
 			} catch (Exception ex) {
-				string[] arl_Arguments = new string[5];
-				arl_Arguments[0] = "sdinvwexpmain : UpdateScreenData(sTabName = \"";
-				arl_Arguments[1] = sTabName;
-				arl_Arguments[2] = "\", nodeScreenInfo =\"";
-				arl_Arguments[3] = nodeScreenInfo.OuterXml;
-				arl_Arguments[4] = "\")";
-				this.FillMessageObject(string.Concat(arl_Arguments), "ILBO0010", ex.Message);
+				this.FillMessageObject("sdinvwexpmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -885,13 +873,7 @@ namespace sdinvwinv_
 		public void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems) {
 			try {
 			} catch (Exception ex) {
-				string[] arl_Arguments = new string[5];
-				arl_Arguments[0] = "sdinvwexpmain : UpdateScreenData(sTabName = \"";
-				arl_Arguments[1] = sTabName;
-				arl_Arguments[2] = "\", nodeScreenInfo =\"";
-				arl_Arguments[3] = nodeScreenInfo.OuterXml;
-				arl_Arguments[4] = "\")";
-				this.FillMessageObject(string.Concat(arl_Arguments), "ILBO0010", ex.Message);
+				this.FillMessageObject("sdinvwexpmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -899,13 +881,7 @@ namespace sdinvwinv_
 		public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems) {
 			try {
 			} catch (Exception ex) {
-				string[] arl_Arguments = new string[5];
-				arl_Arguments[0] = "sdinvwexpmain : UpdateScreenData(sTabName = \"";
-				arl_Arguments[1] = sTabName;
-				arl_Arguments[2] = "\", nodeScreenInfo =\"";
-				arl_Arguments[3] = nodeScreenInfo.OuterXml;
-				arl_Arguments[4] = "\")";
-				this.FillMessageObject(string.Concat(arl_Arguments), "ILBO0010", ex.Message);
+				this.FillMessageObject("sdinvwexpmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -913,13 +889,7 @@ namespace sdinvwinv_
 		public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems) {
 			try {
 			} catch (Exception ex) {
-				string[] arl_Arguments = new string[5];
-				arl_Arguments[0] = "sdinvwexpmain : UpdateScreenData(sTabName = \"";
-				arl_Arguments[1] = sTabName;
-				arl_Arguments[2] = "\", nodeScreenInfo =\"";
-				arl_Arguments[3] = nodeScreenInfo.OuterXml;
-				arl_Arguments[4] = "\")";
-				this.FillMessageObject(string.Concat(arl_Arguments), "ILBO0010", ex.Message);
+				this.FillMessageObject("sdinvwexpmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -927,13 +897,7 @@ namespace sdinvwinv_
 		public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems) {
 			try {
 			} catch (Exception ex) {
-				string[] arl_Arguments = new string[5];
-				arl_Arguments[0] = "sdinvwexpmain : UpdateScreenData(sTabName = \"";
-				arl_Arguments[1] = sTabName;
-				arl_Arguments[2] = "\", nodeScreenInfo =\"";
-				arl_Arguments[3] = nodeScreenInfo.OuterXml;
-				arl_Arguments[4] = "\")";
-				this.FillMessageObject(string.Concat(arl_Arguments), "ILBO0010", ex.Message);
+				this.FillMessageObject("sdinvwexpmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -941,13 +905,7 @@ namespace sdinvwinv_
 		public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems) {
 			try {
 			} catch (Exception ex) {
-				string[] arl_Arguments = new string[5];
-				arl_Arguments[0] = "sdinvwexpmain : UpdateScreenData(sTabName = \"";
-				arl_Arguments[1] = sTabName;
-				arl_Arguments[2] = "\", nodeScreenInfo =\"";
-				arl_Arguments[3] = nodeScreenInfo.OuterXml;
-				arl_Arguments[4] = "\")";
-				this.FillMessageObject(string.Concat(arl_Arguments), "ILBO0010", ex.Message);
+				this.FillMessageObject("sdinvwexpmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -955,13 +913,7 @@ namespace sdinvwinv_
 		public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref Exception ex) {
 			try {
 			} catch (Exception ex2) {
-				string[] arl_Arguments = new string[5];
-				arl_Arguments[0] = "sdinvwexpmain : UpdateScreenData(sTabName = \"";
-				arl_Arguments[1] = sTabName;
-				arl_Arguments[2] = "\", nodeScreenInfo =\"";
-				arl_Arguments[3] = nodeScreenInfo.OuterXml;
-				arl_Arguments[4] = "\")";
-				this.FillMessageObject(string.Concat(arl_Arguments), "ILBO0010", ex2.Message);
+				this.FillMessageObject("sdinvwexpmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex2.Message);
 				throw new Exception(ex2.Message, ex2);
 			}
 		}
@@ -969,13 +921,7 @@ namespace sdinvwinv_
 		public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref Exception ex) {
 			try {
 			} catch (Exception ex2) {
-				string[] arl_Arguments = new string[5];
-				arl_Arguments[0] = "sdinvwexpmain : UpdateScreenData(sTabName = \"";
-				arl_Arguments[1] = sTabName;
-				arl_Arguments[2] = "\", nodeScreenInfo =\"";
-				arl_Arguments[3] = nodeScreenInfo.OuterXml;
-				arl_Arguments[4] = "\")";
-				this.FillMessageObject(string.Concat(arl_Arguments), "ILBO0010", ex2.Message);
+				this.FillMessageObject("sdinvwexpmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex2.Message);
 				throw new Exception(ex2.Message, ex2);
 			}
 		}
@@ -1311,13 +1257,7 @@ namespace sdinvwinv_
 		public void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems) {
 			try {
 			} catch (Exception ex) {
-				string[] arl_Arguments = new string[5];
-				arl_Arguments[0] = "sdinvwexpmain : GetScreenData(sTabName = \"";
-				arl_Arguments[1] = sTabName;
-				arl_Arguments[2] = "\", nodeScreenInfo = \"";
-				arl_Arguments[3] = nodeScreenInfo.OuterXml;
-				arl_Arguments[4] = "\")";
-				this.FillMessageObject(string.Concat(arl_Arguments), "ILBO0016", ex.Message);
+				this.FillMessageObject("sdinvwexpmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1325,13 +1265,7 @@ namespace sdinvwinv_
 		public void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems) {
 			try {
 			} catch (Exception ex) {
-				string[] arl_Arguments = new string[5];
-				arl_Arguments[0] = "sdinvwexpmain : GetScreenData(sTabName = \"";
-				arl_Arguments[1] = sTabName;
-				arl_Arguments[2] = "\", nodeScreenInfo = \"";
-				arl_Arguments[3] = nodeScreenInfo.OuterXml;
-				arl_Arguments[4] = "\")";
-				this.FillMessageObject(string.Concat(arl_Arguments), "ILBO0016", ex.Message);
+				this.FillMessageObject("sdinvwexpmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1339,13 +1273,7 @@ namespace sdinvwinv_
 		public void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems) {
 			try {
 			} catch (Exception ex) {
-				string[] arl_Arguments = new string[5];
-				arl_Arguments[0] = "sdinvwexpmain : GetScreenData(sTabName = \"";
-				arl_Arguments[1] = sTabName;
-				arl_Arguments[2] = "\", nodeScreenInfo = \"";
-				arl_Arguments[3] = nodeScreenInfo.OuterXml;
-				arl_Arguments[4] = "\")";
-				this.FillMessageObject(string.Concat(arl_Arguments), "ILBO0016", ex.Message);
+				this.FillMessageObject("sdinvwexpmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1353,13 +1281,7 @@ namespace sdinvwinv_
 		public void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems) {
 			try {
 			} catch (Exception ex) {
-				string[] arl_Arguments = new string[5];
-				arl_Arguments[0] = "sdinvwexpmain : GetScreenData(sTabName = \"";
-				arl_Arguments[1] = sTabName;
-				arl_Arguments[2] = "\", nodeScreenInfo = \"";
-				arl_Arguments[3] = nodeScreenInfo.OuterXml;
-				arl_Arguments[4] = "\")";
-				this.FillMessageObject(string.Concat(arl_Arguments), "ILBO0016", ex.Message);
+				this.FillMessageObject("sdinvwexpmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1367,13 +1289,7 @@ namespace sdinvwinv_
 		public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref Exception ex) {
 			try {
 			} catch (Exception ex2) {
-				string[] arl_Arguments = new string[5];
-				arl_Arguments[0] = "sdinvwexpmain : GetScreenData(sTabName = \"";
-				arl_Arguments[1] = sTabName;
-				arl_Arguments[2] = "\", nodeScreenInfo = \"";
-				arl_Arguments[3] = nodeScreenInfo.OuterXml;
-				arl_Arguments[4] = "\")";
-				this.FillMessageObject(string.Concat(arl_Arguments), "ILBO0016", ex2.Message);
+				this.FillMessageObject("sdinvwexpmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex2.Message);
 				throw new Exception(ex2.Message, ex2);
 			}
 		}
@@ -1381,13 +1297,7 @@ namespace sdinvwinv_
 		public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref Exception ex) {
 			try {
 			} catch (Exception ex2) {
-				string[] arl_Arguments = new string[5];
-				arl_Arguments[0] = "sdinvwexpmain : GetScreenData(sTabName = \"";
-				arl_Arguments[1] = sTabName;
-				arl_Arguments[2] = "\", nodeScreenInfo = \"";
-				arl_Arguments[3] = nodeScreenInfo.OuterXml;
-				arl_Arguments[4] = "\")";
-				this.FillMessageObject(string.Concat(arl_Arguments), "ILBO0016", ex2.Message);
+				this.FillMessageObject("sdinvwexpmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex2.Message);
 				throw new Exception(ex2.Message, ex2);
 			}
 		}
@@ -1395,15 +1305,7 @@ namespace sdinvwinv_
 		public void GetTaskData_Start(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo) {
 			try {
 			} catch (Exception ex) {
-				string[] arl_Arguments = new string[7];
-				arl_Arguments[0] = "sdinvwexpmain : GetTaskData(sTabName = \"";
-				arl_Arguments[1] = sTabName;
-				arl_Arguments[2] = "\", sTaskName = \"";
-				arl_Arguments[3] = sTaskName;
-				arl_Arguments[4] = "\",  nodeScreenInfo = \"";
-				arl_Arguments[5] = nodeScreenInfo.OuterXml;
-				arl_Arguments[6] = "\" )";
-				this.FillMessageObject(string.Concat(arl_Arguments), "ILBO0017", ex.Message);
+				this.FillMessageObject("sdinvwexpmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1411,15 +1313,7 @@ namespace sdinvwinv_
 		public void GetTaskData_End(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo) {
 			try {
 			} catch (Exception ex) {
-				string[] arl_Arguments = new string[7];
-				arl_Arguments[0] = "sdinvwexpmain : GetTaskData(sTabName = \"";
-				arl_Arguments[1] = sTabName;
-				arl_Arguments[2] = "\", sTaskName = \"";
-				arl_Arguments[3] = sTaskName;
-				arl_Arguments[4] = "\",  nodeScreenInfo = \"";
-				arl_Arguments[5] = nodeScreenInfo.OuterXml;
-				arl_Arguments[6] = "\" )";
-				this.FillMessageObject(string.Concat(arl_Arguments), "ILBO0017", ex.Message);
+				this.FillMessageObject("sdinvwexpmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1427,15 +1321,7 @@ namespace sdinvwinv_
 		public void GetTaskData_ErrHdlr(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo, ref Exception ex) {
 			try {
 			} catch (Exception ex2) {
-				string[] arl_Arguments = new string[7];
-				arl_Arguments[0] = "sdinvwexpmain : GetTaskData(sTabName = \"";
-				arl_Arguments[1] = sTabName;
-				arl_Arguments[2] = "\", sTaskName = \"";
-				arl_Arguments[3] = sTaskName;
-				arl_Arguments[4] = "\",  nodeScreenInfo = \"";
-				arl_Arguments[5] = nodeScreenInfo.OuterXml;
-				arl_Arguments[6] = "\" )";
-				this.FillMessageObject(string.Concat(arl_Arguments), "ILBO0017", ex2.Message);
+				this.FillMessageObject("sdinvwexpmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex2.Message);
 				throw new Exception(ex2.Message, ex2);
 			}
 		}
@@ -1511,7 +1397,7 @@ namespace sdinvwinv_
 		{
 			try
 			{
-				ISessionManager ISManager = (ISessionManager)((HttpContext.Current.Session["SessionManager"]));
+				ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
 				IMessage IMsg = ISManager.GetMessageObject();
 				IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 			}
