@@ -156,10 +156,8 @@ namespace sdinvwinv_
             }
             catch (Exception eXML)
             {
-                // The call text is built from its parts with string.Concat. A null argument is
-                // added as an empty piece and does not throw.
-                string[] s1 = new string[] { "ep_ui_prf : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(string.Concat(s1), "ILBO0009", eXML.Message);
+                // A null argument is added to the call text as empty text and does not throw.
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eXML.Message);
                 throw new Exception(eXML.Message, eXML);
             }
         }
@@ -184,10 +182,8 @@ namespace sdinvwinv_
             }
             catch (Exception eXML)
             {
-                // The call text is built with string.Concat, so a null link id or data item name
-                // appears as empty text in the message.
-                string[] s1 = new string[] { "ep_ui_prf : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                FillMessageObject(string.Concat(s1), "ILBO0006", eXML.Message);
+                // A null link id or data item name appears as empty text in the message.
+                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", eXML.Message);
                 throw new Exception(eXML.Message, eXML);
             }
         }
