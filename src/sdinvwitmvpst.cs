@@ -31,16 +31,16 @@ namespace sdinvwinv_
                 // No control is supplied for any id, so callers receive null.
                 return null;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
                 // The recorded method text embeds the requested id, so the queued message shows
                 // which control was asked for. The original exception is kept as the inner
                 // exception when the error is rethrown.
-                FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", eXML.Message);
+                FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
                 // The error is rethrown after it has been queued, so the runtime still sees the
                 // failure. Only the message text is carried over, and the original exception is
                 // kept as the inner exception.
-                throw new Exception(eXML.Message, eXML);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion GetControl
@@ -63,10 +63,10 @@ namespace sdinvwinv_
                 return "";
 
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion GetDataItem
@@ -85,10 +85,10 @@ namespace sdinvwinv_
             {
 
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion SetDataItem
@@ -105,10 +105,10 @@ namespace sdinvwinv_
             {
 
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion UpdateScreenData
@@ -126,10 +126,10 @@ namespace sdinvwinv_
                 // No global variable is supplied for any name, so callers receive null.
                 return null;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion GetVariable
@@ -154,11 +154,11 @@ namespace sdinvwinv_
                 // target URL.
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
                 // A null argument is added to the call text as empty text and does not throw.
-                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion PerformTask
@@ -180,11 +180,11 @@ namespace sdinvwinv_
                 return 1;
 
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
                 // A null link id or data item name appears as empty text in the message.
-                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion GetDataItemInstances
@@ -203,10 +203,10 @@ namespace sdinvwinv_
                 return true;
 
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion PreProcess1
@@ -224,10 +224,10 @@ namespace sdinvwinv_
                 return true;
 
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion PreProcess2
@@ -245,10 +245,10 @@ namespace sdinvwinv_
                 return true;
 
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion PreProcess3
@@ -262,10 +262,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion ResetControls
@@ -286,10 +286,10 @@ namespace sdinvwinv_
                 return true;
 
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion GetContextValue
@@ -307,12 +307,12 @@ namespace sdinvwinv_
 
 
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
                 // sContextValue is joined in without quotes. A null value appears as empty text,
                 // and any other object appears as its ToString() result.
-                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion SetContextValue
@@ -330,10 +330,10 @@ namespace sdinvwinv_
 
 
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion GetScreenData
@@ -352,10 +352,10 @@ namespace sdinvwinv_
 
 
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion GetTaskData
@@ -373,10 +373,10 @@ namespace sdinvwinv_
                 // An empty string means no target form or URL is supplied for any tab.
                 return "";
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion GetDisplayURL
@@ -392,11 +392,11 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
                 // Nothing is added to the message queue here, unlike the other hooks. Only the
                 // rethrown exception reports the failure.
-                throw new Exception(eXML.Message, eXML);
+                throw new Exception(e.Message, e);
             }
         }
         public bool Constructor_Start(ref Hashtable htContextItems)
@@ -405,9 +405,9 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                throw new Exception(eXML.Message, eXML);
+                throw new Exception(e.Message, e);
             }
         }
         public bool Constructor_After_AddViewInfo(ref Dictionary<string, object> htContextItems)
@@ -416,9 +416,9 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                throw new Exception(eXML.Message, eXML);
+                throw new Exception(e.Message, e);
             }
         }
         public bool Constructor_After_AddViewInfo(ref Hashtable htContextItems)
@@ -427,9 +427,9 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                throw new Exception(eXML.Message, eXML);
+                throw new Exception(e.Message, e);
             }
         }
         public bool Constructor_After_InitializeControls(ref Dictionary<string, object> htContextItems)
@@ -438,9 +438,9 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                throw new Exception(eXML.Message, eXML);
+                throw new Exception(e.Message, e);
             }
         }
         public bool Constructor_After_InitializeControls(ref Hashtable htContextItems)
@@ -449,9 +449,9 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                throw new Exception(eXML.Message, eXML);
+                throw new Exception(e.Message, e);
             }
         }
         public bool Constructor_End(ref Dictionary<string, object> htContextItems)
@@ -460,9 +460,9 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                throw new Exception(eXML.Message, eXML);
+                throw new Exception(e.Message, e);
             }
         }
         public bool Constructor_End(ref Hashtable htContextItems)
@@ -471,9 +471,9 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                throw new Exception(eXML.Message, eXML);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion Constructor Hooks
@@ -484,11 +484,11 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
                 // The InitializeControls hooks all record their errors under the ILBO0001 number.
-                FillMessageObject("sdinvwitmvpst : InitializeControls()", "ILBO0001", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : InitializeControls()", "ILBO0001", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void InitializeControls_Start(ref Hashtable htContextItems)
@@ -496,10 +496,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : InitializeControls()", "ILBO0001", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : InitializeControls()", "ILBO0001", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void InitializeControls_End(ref Dictionary<string, object> htContextItems)
@@ -507,10 +507,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : InitializeControls()", "ILBO0001", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : InitializeControls()", "ILBO0001", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void InitializeControls_End(ref Hashtable htContextItems)
@@ -518,10 +518,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : InitializeControls()", "ILBO0001", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : InitializeControls()", "ILBO0001", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void InitializeControls_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception exx)
@@ -529,10 +529,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : InitializeControls()", "ILBO0001", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : InitializeControls()", "ILBO0001", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void InitializeControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
@@ -540,10 +540,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : InitializeControls()", "ILBO0001", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : InitializeControls()", "ILBO0001", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion InitializeControls Hooks
@@ -554,11 +554,11 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
                 // The ResetControls hooks share the ILBO0002 number with ResetControls itself.
-                FillMessageObject("sdinvwitmvpst : ResetControls()", "ILBO0002", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : ResetControls()", "ILBO0002", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void ResetControls_Start(ref Hashtable htContextItems)
@@ -566,10 +566,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : ResetControls()", "ILBO0002", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : ResetControls()", "ILBO0002", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void ResetControls_End(ref Dictionary<string, object> htContextItems)
@@ -577,10 +577,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : ResetControls()", "ILBO0002", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : ResetControls()", "ILBO0002", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void ResetControls_End(ref Hashtable htContextItems)
@@ -588,10 +588,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : ResetControls()", "ILBO0002", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : ResetControls()", "ILBO0002", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void ResetControls_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception exx)
@@ -599,10 +599,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : ResetControls()", "ILBO0002", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : ResetControls()", "ILBO0002", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void ResetControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
@@ -610,10 +610,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : ResetControls()", "ILBO0002", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : ResetControls()", "ILBO0002", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion ResetControls Hooks
@@ -624,11 +624,11 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
                 // The AddViewInfo hooks all record their errors under the ILBO0003 number.
-                FillMessageObject("sdinvwitmvpst : AddViewInfo()", "ILBO0003", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : AddViewInfo()", "ILBO0003", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void AddViewInfo_Start(ref Hashtable htContextItems)
@@ -636,10 +636,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : AddViewInfo()", "ILBO0003", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : AddViewInfo()", "ILBO0003", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void AddViewInfo_After_Context(ref Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
@@ -647,10 +647,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : AddViewInfo()", "ILBO0003", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : AddViewInfo()", "ILBO0003", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void AddViewInfo_After_Context(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
@@ -658,10 +658,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : AddViewInfo()", "ILBO0003", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : AddViewInfo()", "ILBO0003", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void AddViewInfo_End(ref Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
@@ -669,10 +669,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : AddViewInfo()", "ILBO0003", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : AddViewInfo()", "ILBO0003", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void AddViewInfo_End(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
@@ -680,10 +680,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : AddViewInfo()", "ILBO0003", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : AddViewInfo()", "ILBO0003", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void AddViewInfo_ErrHdlr(ref Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx)
@@ -691,10 +691,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : AddViewInfo()", "ILBO0003", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : AddViewInfo()", "ILBO0003", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void AddViewInfo_ErrHdlr(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx)
@@ -702,10 +702,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : AddViewInfo()", "ILBO0003", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : AddViewInfo()", "ILBO0003", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion AddViewInfo Hooks
@@ -717,10 +717,10 @@ namespace sdinvwinv_
             {
                 return null;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
@@ -729,10 +729,10 @@ namespace sdinvwinv_
             {
                 return null;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref Dictionary<string, object> htContextItems, ref string sControlID)
@@ -741,10 +741,10 @@ namespace sdinvwinv_
             {
                 return null;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
@@ -753,10 +753,10 @@ namespace sdinvwinv_
             {
                 return null;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems, ref string sControlID, ref Exception exx)
@@ -765,10 +765,10 @@ namespace sdinvwinv_
             {
                 return null;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
@@ -777,10 +777,10 @@ namespace sdinvwinv_
             {
                 return null;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion GetControl Hooks
@@ -792,10 +792,10 @@ namespace sdinvwinv_
             {
                 return "";
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
@@ -804,10 +804,10 @@ namespace sdinvwinv_
             {
                 return "";
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
@@ -816,10 +816,10 @@ namespace sdinvwinv_
             {
                 return "";
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
@@ -828,10 +828,10 @@ namespace sdinvwinv_
             {
                 return "";
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems, ref Exception exx)
@@ -840,10 +840,10 @@ namespace sdinvwinv_
             {
                 return "";
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref Exception exx)
@@ -852,10 +852,10 @@ namespace sdinvwinv_
             {
                 return "";
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion GetDataItem Hooks
@@ -869,10 +869,10 @@ namespace sdinvwinv_
                 // GetDataItemInstances above.
                 return 1;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
@@ -881,10 +881,10 @@ namespace sdinvwinv_
             {
                 return 1;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
@@ -893,10 +893,10 @@ namespace sdinvwinv_
             {
                 return 1;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
@@ -905,10 +905,10 @@ namespace sdinvwinv_
             {
                 return 1;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems, ref Exception exx)
@@ -917,10 +917,10 @@ namespace sdinvwinv_
             {
                 return 1;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems, ref Exception exx)
@@ -929,10 +929,10 @@ namespace sdinvwinv_
             {
                 return 1;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion GetDataItemInstances Hooks
@@ -943,10 +943,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void SetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems)
@@ -954,10 +954,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems)
@@ -965,10 +965,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems)
@@ -976,10 +976,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems, ref Exception ex)
@@ -987,10 +987,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems, ref Exception ex)
@@ -998,10 +998,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion SetDataItem Hooks
@@ -1013,10 +1013,10 @@ namespace sdinvwinv_
             {
                 return null;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
@@ -1025,10 +1025,10 @@ namespace sdinvwinv_
             {
                 return null;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion GetVariable Hooks
@@ -1048,9 +1048,9 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eXML.Message);
+                FillMessageObject("sdinvwitmvpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1061,9 +1061,9 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eXML.Message);
+                FillMessageObject("sdinvwitmvpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1074,9 +1074,9 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eXML.Message);
+                FillMessageObject("sdinvwitmvpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1087,9 +1087,9 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eXML.Message);
+                FillMessageObject("sdinvwitmvpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1100,9 +1100,9 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eXML.Message);
+                FillMessageObject("sdinvwitmvpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1113,9 +1113,9 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eXML.Message);
+                FillMessageObject("sdinvwitmvpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1130,9 +1130,9 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eXML.Message);
+                FillMessageObject("sdinvwitmvpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1143,9 +1143,9 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eXML.Message);
+                FillMessageObject("sdinvwitmvpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1156,9 +1156,9 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eXML.Message);
+                FillMessageObject("sdinvwitmvpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1169,9 +1169,9 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eXML.Message);
+                FillMessageObject("sdinvwitmvpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1185,9 +1185,9 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eXML.Message);
+                FillMessageObject("sdinvwitmvpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1198,9 +1198,9 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eXML.Message);
+                FillMessageObject("sdinvwitmvpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1216,10 +1216,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
@@ -1227,10 +1227,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         /// <summary>
@@ -1242,10 +1242,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
@@ -1253,10 +1253,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
@@ -1264,10 +1264,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
@@ -1275,10 +1275,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref Exception ex)
@@ -1286,10 +1286,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref Exception ex)
@@ -1297,10 +1297,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion UpdateScreenData Hooks
@@ -1312,10 +1312,10 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PreProcess1()", "ILBO0011", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : PreProcess1()", "ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public bool PreProcess1_Start(ref Hashtable htContextItems)
@@ -1324,10 +1324,10 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PreProcess1()", "ILBO0011", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : PreProcess1()", "ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public bool PreProcess1_End(ref Dictionary<string, object> htContextItems)
@@ -1336,10 +1336,10 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PreProcess1()", "ILBO0011", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : PreProcess1()", "ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public bool PreProcess1_End(ref Hashtable htContextItems)
@@ -1348,10 +1348,10 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PreProcess1()", "ILBO0011", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : PreProcess1()", "ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public bool PreProcess1_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex)
@@ -1360,10 +1360,10 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PreProcess1()", "ILBO0011", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : PreProcess1()", "ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public bool PreProcess1_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
@@ -1372,10 +1372,10 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PreProcess1()", "ILBO0011", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : PreProcess1()", "ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public bool PreProcess2_Start(ref Dictionary<string, object> htContextItems)
@@ -1384,10 +1384,10 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PreProcess2()", "ILBO0012", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : PreProcess2()", "ILBO0012", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public bool PreProcess2_Start(ref Hashtable htContextItems)
@@ -1396,10 +1396,10 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PreProcess2()", "ILBO0012", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : PreProcess2()", "ILBO0012", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
@@ -1408,12 +1408,12 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
                 // This hook records its errors under the PreProcess1 method name and the ILBO0011
                 // number, even though it belongs to the PreProcess2 stage.
-                FillMessageObject("sdinvwitmvpst : PreProcess1()", "ILBO0011", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : PreProcess1()", "ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
@@ -1422,10 +1422,10 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PreProcess1()", "ILBO0011", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : PreProcess1()", "ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public bool PreProcess2_End(ref Dictionary<string, object> htContextItems)
@@ -1434,10 +1434,10 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PreProcess2()", "ILBO0012", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : PreProcess2()", "ILBO0012", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public bool PreProcess2_End(ref Hashtable htContextItems)
@@ -1446,10 +1446,10 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PreProcess2()", "ILBO0012", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : PreProcess2()", "ILBO0012", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public bool PreProcess2_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex)
@@ -1458,10 +1458,10 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PreProcess2()", "ILBO0012", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : PreProcess2()", "ILBO0012", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public bool PreProcess2_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
@@ -1470,10 +1470,10 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PreProcess2()", "ILBO0012", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : PreProcess2()", "ILBO0012", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public bool PreProcess3_Start(ref Dictionary<string, object> htContextItems)
@@ -1482,10 +1482,10 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PreProcess3()", "ILBO0013", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : PreProcess3()", "ILBO0013", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public bool PreProcess3_Start(ref Hashtable htContextItems)
@@ -1494,10 +1494,10 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PreProcess3()", "ILBO0013", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : PreProcess3()", "ILBO0013", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
@@ -1506,12 +1506,12 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
                 // This hook records its errors under the PreProcess1 method name and the ILBO0011
                 // number, even though it belongs to the PreProcess3 stage.
-                FillMessageObject("sdinvwitmvpst : PreProcess1()", "ILBO0011", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : PreProcess1()", "ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
@@ -1520,10 +1520,10 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PreProcess1()", "ILBO0011", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : PreProcess1()", "ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public bool PreProcess3_End(ref Dictionary<string, object> htContextItems)
@@ -1532,10 +1532,10 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PreProcess3()", "ILBO0013", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : PreProcess3()", "ILBO0013", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public bool PreProcess3_End(ref Hashtable htContextItems)
@@ -1544,10 +1544,10 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PreProcess3()", "ILBO0013", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : PreProcess3()", "ILBO0013", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public bool PreProcess3_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex)
@@ -1556,10 +1556,10 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PreProcess3()", "ILBO0013", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : PreProcess3()", "ILBO0013", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public bool PreProcess3_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
@@ -1568,10 +1568,10 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : PreProcess3()", "ILBO0013", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : PreProcess3()", "ILBO0013", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion PreProcess Hooks
@@ -1586,10 +1586,10 @@ namespace sdinvwinv_
             {
                 return null;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
@@ -1598,10 +1598,10 @@ namespace sdinvwinv_
             {
                 return null;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public object GetContextValue_End(ref string sContextName, ref Dictionary<string, object> htContextItems)
@@ -1610,10 +1610,10 @@ namespace sdinvwinv_
             {
                 return null;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public object GetContextValue_End(ref string sContextName, ref Hashtable htContextItems)
@@ -1622,10 +1622,10 @@ namespace sdinvwinv_
             {
                 return null;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public object GetContextValue_ErrHdlr(ref string sContextName, ref Dictionary<string, object> htContextItems, ref Exception ex)
@@ -1634,10 +1634,10 @@ namespace sdinvwinv_
             {
                 return null;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public object GetContextValue_ErrHdlr(ref string sContextName, ref Hashtable htContextItems, ref Exception ex)
@@ -1646,10 +1646,10 @@ namespace sdinvwinv_
             {
                 return null;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion GetContextValue Hooks
@@ -1664,10 +1664,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void SetContextValue_Start(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems)
@@ -1675,10 +1675,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void SetContextValue_End(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems)
@@ -1686,10 +1686,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void SetContextValue_End(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems)
@@ -1697,10 +1697,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems, ref Exception ex)
@@ -1708,10 +1708,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems, ref Exception ex)
@@ -1719,10 +1719,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion SetContextValue Hooks
@@ -1733,10 +1733,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
@@ -1744,10 +1744,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
@@ -1755,10 +1755,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
@@ -1766,10 +1766,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref Exception ex)
@@ -1777,10 +1777,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref Exception ex)
@@ -1788,10 +1788,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion GetScreenData Hooks
@@ -1806,10 +1806,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void GetTaskData_End(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo)
@@ -1817,10 +1817,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public void GetTaskData_ErrHdlr(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo, ref Exception ex)
@@ -1828,10 +1828,10 @@ namespace sdinvwinv_
             try
             {
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion GetTaskData Hooks
@@ -1843,10 +1843,10 @@ namespace sdinvwinv_
             {
                 return "";
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public string GetDisplayURL_End(ref string sTabName)
@@ -1855,10 +1855,10 @@ namespace sdinvwinv_
             {
                 return "";
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public string GetDisplayURL_ErrHdlr(ref string sTabName, ref Exception ex)
@@ -1867,10 +1867,10 @@ namespace sdinvwinv_
             {
                 return "";
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion GetDisplayURL Hooks
@@ -1885,10 +1885,10 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public bool ExecuteService_End(ref string sServiceName)
@@ -1897,10 +1897,10 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         public bool ExecuteService_ErrHdlr(ref string sServiceName, ref Exception ex)
@@ -1909,10 +1909,10 @@ namespace sdinvwinv_
             {
                 return true;
             }
-            catch (Exception eXML)
+            catch (Exception e)
             {
-                FillMessageObject("sdinvwitmvpst : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", eXML.Message);
-                throw new Exception(eXML.Message, eXML);
+                FillMessageObject("sdinvwitmvpst : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion ExecuteService Hooks
