@@ -290,7 +290,7 @@ namespace sdinvwinv_
             }
         }
         #endregion
-        #region IILBO_0 Members
+        #region Constructor Hooks
         /// <summary>
         /// Constructor hooks report nothing to the session. They only rethrow with the original
         /// exception kept as the inner exception.
@@ -404,7 +404,7 @@ namespace sdinvwinv_
             }
         }
         #endregion
-        #region IILBO_1 Members
+        #region InitializeControls Hooks
 
         /// <summary>
         /// The trailing comment names the designer option under which this overload is the one that
@@ -496,7 +496,7 @@ namespace sdinvwinv_
         }
         #endregion
 
-        #region IILBO_2 Members
+        #region ResetControls Hooks
         public void ResetControls_Start(ref Dictionary<string, object> htContextItems) // update this method on selecting "Use Context" for ResetControls
         {
             try
@@ -582,7 +582,7 @@ namespace sdinvwinv_
         }
         #endregion
 
-        #region IILBO_3 Members
+        #region AddViewInfo Hooks
 
         public void AddViewInfo_Start(ref Dictionary<string, object> htContextItems) // update this method on selecting "Use Context" for AddViewInfo
         {
@@ -703,7 +703,7 @@ namespace sdinvwinv_
         }
         #endregion
 
-        #region IILBO_4 Members
+        #region GetControl Hooks
 
         /// <summary>
         /// Returns null, meaning this hook supplies no control. The control ID is passed by ref, so
@@ -802,7 +802,7 @@ namespace sdinvwinv_
         }
         #endregion
 
-        #region IILBO_5 Members
+        #region GetDataItem Hooks
         /// <summary>
         /// Link ID, data item name and instance are passed by ref. Changing any of them here
         /// changes what the standard lookup uses after this hook.
@@ -898,7 +898,7 @@ namespace sdinvwinv_
         }
         #endregion
 
-        #region IILBO_6 Members
+        #region GetDataItemInstances Hooks
         /// <summary>
         /// Returns one instance for every item, the same as the IContext member.
         /// </summary>
@@ -991,7 +991,7 @@ namespace sdinvwinv_
         }
         #endregion
 
-        #region IILBO_7 Members
+        #region SetDataItem Hooks
         /// <summary>
         /// The value is passed by ref, so a body here could change what is stored. Left empty, it
         /// stores the value unchanged.
@@ -1089,7 +1089,7 @@ namespace sdinvwinv_
         }
         #endregion
 
-        #region IILBO_8 Members
+        #region GetVariable Hooks
         /// <summary>
         /// Overload of GetVariable that takes the context items. It returns null, meaning this hook
         /// supplies no variable.
@@ -1124,7 +1124,7 @@ namespace sdinvwinv_
         }
         #endregion
 
-        #region IILBO_9 Members
+        #region PerformTask Hooks
         /// <summary>
         /// Task hook run at the start of a task. Unlike most other hooks, its catch reports the
         /// failure and returns false instead of rethrowing, so a failure here shows up to the
@@ -1349,7 +1349,7 @@ namespace sdinvwinv_
         }
         #endregion
 
-        #region IILBO_10 Members
+        #region UpdateScreenData Hooks
 
         /// <summary>
         /// Runs before the screen data is updated. The tab name and XML node are passed by ref, so
@@ -1478,7 +1478,7 @@ namespace sdinvwinv_
         }
         #endregion
 
-        #region IILBO_11 Members
+        #region PreProcess1 Hooks
         /// <summary>
         /// Returning true lets PreProcess1 go on. Every PreProcess1 hook reports under code
         /// ILBO0011.
@@ -1572,7 +1572,7 @@ namespace sdinvwinv_
 
         #endregion
 
-        #region IILBO_12 Members
+        #region PreProcess2 Hooks
         /// <summary>
         /// Each PreProcess2 hook must return true for the standard flow to continue.
         /// </summary>
@@ -1697,7 +1697,7 @@ namespace sdinvwinv_
         }
         #endregion
 
-        #region IILBO_13 Members
+        #region PreProcess3 Hooks
         /// <summary>
         /// Each PreProcess3 hook returns true so that PreProcess3 can go on.
         /// </summary>
@@ -1824,7 +1824,7 @@ namespace sdinvwinv_
         #endregion
 
 
-        #region IILBO_14 Members
+        #region GetContextValue Hooks
 
         /// <summary>
         /// Returning null leaves the lookup of the context value to the standard code.
@@ -1918,7 +1918,7 @@ namespace sdinvwinv_
         }
         #endregion
 
-        #region IILBO_15 Members
+        #region SetContextValue Hooks
 
         /// <summary>
         /// The value is passed by ref as an object, so a body could replace it with a value of any
@@ -2012,7 +2012,7 @@ namespace sdinvwinv_
         }
         #endregion
 
-        #region IILBO_16 Members
+        #region GetScreenData Hooks
         /// <summary>
         /// Runs before the screen data is collected for the given tab. All GetScreenData hooks
         /// report under code ILBO0016.
@@ -2104,7 +2104,7 @@ namespace sdinvwinv_
         }
         #endregion
 
-        #region IILBO_17 Members
+        #region GetTaskData Hooks
         /// <summary>
         /// The GetTaskData hooks take no context items, so there is a single overload of each.
         /// </summary>
@@ -2158,7 +2158,7 @@ namespace sdinvwinv_
 
         #endregion
 
-        #region IILBO_18 Members
+        #region GetDisplayURL Hooks
         /// <summary>
         /// The GetDisplayURL hooks take only the tab name and have a single overload each.
         /// </summary>
@@ -2208,7 +2208,7 @@ namespace sdinvwinv_
         }
         #endregion
 
-        #region IILBO_19 Members
+        #region ExecuteService Hooks
         /// <summary>
         /// Runs before the named service is executed. The service name is passed by ref, so a body
         /// could change which service runs.
