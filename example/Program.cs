@@ -1,5 +1,5 @@
-// Does the screen runtime's part: loads each named screen's class by its name and runs its jobs,
-// printing one line a job with what the class answered.
+// Does the screen runtime's part: loads each named screen's class by its name and runs its stages,
+// printing one line for each with what the class answered.
 using System;
 using System.Linq;
 using System.Reflection;
@@ -25,12 +25,12 @@ namespace sdinvwinv_.Example
                     continue;
                 }
                 var run = new ScreenRun(screen);
-                Console.WriteLine(name + " job 1: " + run.Open());
-                Console.WriteLine(name + " job 2: " + run.ExchangeData());
-                Console.WriteLine(name + " job 3: " + run.RunTask());
-                Console.WriteLine(name + " job 4: " + run.RunTaskAsynchronously());
-                Console.WriteLine(name + " job 5: " + run.FailStages());
-                Console.WriteLine(name + " job 6: " + run.ReportFailure(name + " : PerformTask", "ILBO0009", "the task failed"));
+                Console.WriteLine(name + " open: " + run.Open());
+                Console.WriteLine(name + " data exchange: " + run.ExchangeData());
+                Console.WriteLine(name + " task: " + run.RunTask());
+                Console.WriteLine(name + " asynchronous task: " + run.RunTaskAsynchronously());
+                Console.WriteLine(name + " failed stages: " + run.FailStages());
+                Console.WriteLine(name + " reported failure: " + run.ReportFailure(name + " : PerformTask", "ILBO0009", "the task failed"));
             }
             return exitCode;
         }

@@ -41,7 +41,7 @@ namespace sdinvwinv_.Example
         IDataBroker broker = null;
         Dictionary<string, object> items = new Dictionary<string, object>();
 
-        // The input of the runtime's own for the jobs.
+        // The runtime's own input for each stage.
         string controlID = "btnSave", eventName = "click", eventDetails = "save the invoice", service = "sdinvsrsave";
         string linkID = "lnkInvoice", dataItem = "invoice_no", value = "INV-001", variable = "ouinstance";
         string contextName = "ILBOCode", tab = "main", task = "saveinvoice";
@@ -76,7 +76,7 @@ namespace sdinvwinv_.Example
             HttpContext.Current = request;
         }
 
-        /// <summary>Job 1: open the screen.</summary>
+        /// <summary>Opens the screen.</summary>
         public Answers Open()
         {
             var answers = new Answers();
@@ -95,7 +95,7 @@ namespace sdinvwinv_.Example
             return answers;
         }
 
-        /// <summary>Job 2: exchange the screen's data.</summary>
+        /// <summary>Exchanges the screen's data.</summary>
         public Answers ExchangeData()
         {
             var answers = new Answers();
@@ -135,7 +135,7 @@ namespace sdinvwinv_.Example
             return answers;
         }
 
-        /// <summary>Job 3: run a task.</summary>
+        /// <summary>Runs a task.</summary>
         public Answers RunTask()
         {
             string targetURL;
@@ -167,7 +167,7 @@ namespace sdinvwinv_.Example
             return answers;
         }
 
-        /// <summary>Job 4: run the task asynchronously.</summary>
+        /// <summary>Runs the task asynchronously.</summary>
         public Answers RunTaskAsynchronously()
         {
             var answers = new Answers();
@@ -191,7 +191,7 @@ namespace sdinvwinv_.Example
             return answers;
         }
 
-        /// <summary>Job 5: hand each failed stage's exception to its handler.</summary>
+        /// <summary>Hands each failed stage's exception to its handler.</summary>
         public Answers FailStages()
         {
             string targetURL;
@@ -222,7 +222,7 @@ namespace sdinvwinv_.Example
             return answers;
         }
 
-        /// <summary>Job 6: report a failure to the user; answers the messages the session's list now holds.</summary>
+        /// <summary>Reports a failure to the user; answers the messages the session's list now holds.</summary>
         public string ReportFailure(string method, string code, string text)
         {
             callOut.FillMessageObject(method, code, text);

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace sdinvwinv_.Tests
 {
-    // Each job of each screen, with the screen's class created by its name and called at each stage
+    // What each screen does, with the screen's class created by its name and called at each stage
     // as the runtime calls it (the example's ScreenRun).
     public class ScreenJobsTests : IDisposable
     {
@@ -36,14 +36,14 @@ namespace sdinvwinv_.Tests
         }
 
         [Theory, MemberData(nameof(Screens))]
-        public void Job1_OpeningTheScreenGoesOn(string screen)
+        public void OpeningTheScreenGoesOn(string screen)
         {
             AllTrue(Run(screen).Open(),
                 "Constructor_Start", "Constructor_After_AddViewInfo", "Constructor_After_InitializeControls", "Constructor_End");
         }
 
         [Theory, MemberData(nameof(Screens))]
-        public void Job2_DataExchangeAnswersTheClassesOwnValues(string screen)
+        public void DataExchangeAnswersTheClassesOwnValues(string screen)
         {
             Assert.Equal(new Answers
             {
@@ -57,7 +57,7 @@ namespace sdinvwinv_.Tests
         }
 
         [Theory, MemberData(nameof(Screens))]
-        public void Job3_ATaskGoesOnAndStaysOnTheScreen(string screen)
+        public void ATaskGoesOnAndStaysOnTheScreen(string screen)
         {
             var answers = Run(screen).RunTask();
             Assert.Equal(new KeyValuePair<string, object>("target URL", ""), answers.Last());
@@ -70,7 +70,7 @@ namespace sdinvwinv_.Tests
         }
 
         [Theory, MemberData(nameof(Screens))]
-        public void Job4_AnAsynchronousTaskGoesOn(string screen)
+        public void AnAsynchronousTaskGoesOn(string screen)
         {
             AllTrue(Run(screen).RunTaskAsynchronously(),
                 "BeginPerformTask_Start", "BeginPerformTask_After_Context", "BeginPerformTask_Before_ExecuteService",
@@ -80,7 +80,7 @@ namespace sdinvwinv_.Tests
         }
 
         [Theory, MemberData(nameof(Screens))]
-        public void Job5_AFailedStagesHandlerAnswersTheClassesOwnValue(string screen)
+        public void AFailedStagesHandlerAnswersTheClassesOwnValue(string screen)
         {
             Assert.Equal(new Answers
             {
@@ -93,7 +93,7 @@ namespace sdinvwinv_.Tests
         }
 
         [Theory, MemberData(nameof(Screens))]
-        public void Job6_AReportedFailureLandsInTheSessionManagersList(string screen)
+        public void AReportedFailureLandsInTheSessionManagersList(string screen)
         {
             var manager = new SessionManager();
             var callOut = (IIlboCallOut)Program.CreateScreen(screen);
@@ -105,7 +105,7 @@ namespace sdinvwinv_.Tests
         }
 
         [Theory, MemberData(nameof(Screens))]
-        public void Job6_WithoutARequestNothingIsRecordedAndNothingThrows(string screen)
+        public void WithoutARequestNothingIsRecordedAndNothingThrows(string screen)
         {
             ((IIlboCallOut)Program.CreateScreen(screen)).FillMessageObject("m", "ILBO0001", "failed");
         }
